@@ -54,6 +54,8 @@ namespace ACO.Tests
         public void RunReportsTheShortestTourLast()
         {
             Assert.EndsWith("Dł. drogi=4", LastBest(new City(0, 0, 0), new City(1, 1, 0), new City(2, 1, 1), new City(3, 0, 1)));
+            // Two cities have one tour, there and back; it is reported too.
+            Assert.EndsWith("Dł. drogi=6", LastBest(new City(0, 0, 0), new City(1, 3, 0)));
         }
 
         [Fact]

@@ -85,9 +85,9 @@ namespace ACO.Algorithm
 
             List<City> theBestSolution = null;
             // Starting best is the sum of every cell in the distance table. That is each pair
-            // counted in both directions, which is far more than any tour, so the first complete
-            // tour is always reported as an improvement. With three cities at pairwise distances
-            // 3,4,5 the start value is 24, while the tour is 12.
+            // counted in both directions, which is more than any tour of three or more cities
+            // (with distances 3,4,5 it is 24, the tour 12), but equals the only tour of two
+            // cities; so the first complete tour is reported as long as no best solution exists.
             double theBestSolutionValue = InitalializeTheBestSolutionValue(distance);
             List<Ant> ants = PushAntIntoCities(countOfAnts, cities);
             //algorym niepowinen się wykonywać bez końca, dlatego ustawiony jest parametr który określa maksymalną liczbę iteracji
@@ -127,7 +127,7 @@ namespace ACO.Algorithm
                             tmpSolutions[i] = GetSolutionDistance(tmpSolution, distance);
 
 
-                            if (tmpSolutions[i] < theBestSolutionValue)
+                            if (theBestSolution == null || tmpSolutions[i] < theBestSolutionValue)
                             {
                                 message = "Iteracja " + (l + 1) + ". Znaleziono lepsze rozwiązanie. Dł. drogi=" + tmpSolutions[i];
                                 backgroundWorker1.ReportProgress((l + 1) * 100 / countOfMaxIterations, new ReportState(message));
