@@ -9,6 +9,11 @@ namespace ACO.Algorithm
     class ACOAlgorithm
     {
         /// <summary>
+        /// Jeden generator dla całego algorytmu. Nowe obiekty Random tworzone tuż po sobie mogą dostać to samo ziarno (z zegara) i losować te same wartości.
+        /// </summary>
+        private readonly Random random = new Random();
+
+        /// <summary>
         /// Metoda generujaca podaną liczbe miast przy podanych ograniczeniach
         /// </summary>
         /// <param name="countOfCity">liczba generowanych miast (min 2)</param>
@@ -242,13 +247,13 @@ namespace ACO.Algorithm
             City destinacionCity = null;
             double tmpPropabilities=0;
             // Roulette-wheel pick: the cumulative fractions cover [0,1). With weights 1 and 3, a
-            // draw below 0.25 selects the first city. Rounding can leave the sum just under 1, and
-            // then no city is picked and the exception below is thrown.
-            double randomValue=(new Random()).NextDouble();
+            // draw below 0.25 selects the first city. Rounding can leave the sum just under 1, so
+            // the last city also takes any draw above it.
+            double randomValue=random.NextDouble();
             for (int j = 0; j < notVisitedCities.Count; j++)
             {
                 double fraction = probabilities[j] / sumProbabilities;
-                if ((tmpPropabilities <= randomValue) && (randomValue < (tmpPropabilities + fraction)))
+                if ((tmpPropabilities <= randomValue) && ((randomValue < (tmpPropabilities + fraction)) || (j == notVisitedCities.Count - 1)))
                 {
                     destinacionCity = new City(notVisitedCities[j]);
                     break;
@@ -272,7 +277,7 @@ namespace ACO.Algorithm
         private List<Ant> PushAntIntoCities(int countOfAnt, List<City> cities)
         {
             List<Ant> ants = new List<Ant>();
-            Random gen = new Random();
+            Random gen = random;
             //wpuszczenie mrówek do miast
             //UWAGA! Uwaga wpuszczenie każdej na podstawie losowania!
             for (int i = 0; i < countOfAnt; i++)

@@ -146,12 +146,12 @@ namespace ACO.Algorithm
         public List<City> GetSolution()
         {
             List<City> solutions = new List<City>();
-            foreach (City city in VisitedCities)
+            foreach (City city in VisitedCities ?? new List<City>())
             {
                 solutions.Add(new City(city));
             }
             solutions.Add(new City(ActualCity));
-            solutions.Add(new City(VisitedCities[0]));
+            solutions.Add(new City(solutions[0]));
             return solutions;
         }
     }
