@@ -277,7 +277,6 @@ namespace ACO.Algorithm
         private List<Ant> PushAntIntoCities(int countOfAnt, List<City> cities)
         {
             List<Ant> ants = new List<Ant>();
-            Random gen = random;
             //wpuszczenie mrówek do miast
             //UWAGA! Uwaga wpuszczenie każdej na podstawie losowania!
             for (int i = 0; i < countOfAnt; i++)
@@ -285,7 +284,7 @@ namespace ACO.Algorithm
                 Ant ant = new Ant();
                 // Several ants may start in the same city. Every start is a copy, so the ants
                 // share no state.
-                ant.GoTo(cities[gen.Next(cities.Count)]);
+                ant.GoTo(cities[random.Next(cities.Count)]);
                 ants.Add(ant);
             }
             return ants;
