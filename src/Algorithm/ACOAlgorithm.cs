@@ -103,9 +103,9 @@ namespace ACO.Algorithm
                 //Zgłasanie aktualnego stanu
                 backgroundWorker1.ReportProgress((l + 1) * 100 / countOfMaxIterations, new ReportState(null));
 
-                bool mistake = false;
+                bool allCitiesVisited = false;
                 //główna pętla algorytmu - wykonywana dopóki wszystkie mrówki poruszyły się po wszystkich miastach
-                while (!mistake)
+                while (!allCitiesVisited)
                 {
                     bool isFirstLoop = true;
                     foreach (Ant ant in ants)
@@ -116,13 +116,13 @@ namespace ACO.Algorithm
                         if (isFirstLoop)
                         {
                             List<City> notVisitedCities = ant.GetNotVisitedCities(cities);
-                            mistake = (notVisitedCities == null);
+                            allCitiesVisited = (notVisitedCities == null);
                             isFirstLoop = false;
                         }
                     }
                  
                     // pomiar stanu miast
-                    if (mistake)
+                    if (allCitiesVisited)
                     {
                         //pomierz drogi, określamy które rozwiązanie jest najlepsze - tworzymy tymczasową tablicę przechowywującą tymczasowe trasy
                         double[] tmpSolutions = new double[ants.Count];
@@ -176,7 +176,7 @@ namespace ACO.Algorithm
                         }
                         
                         // Fresh ants at random cities start the next round, and the while loop
-                        // exits after this round because mistake is true.
+                        // exits after this round because allCitiesVisited is true.
                         ants = PushAntIntoCities(countOfAnts, cities);
                     }
                     
