@@ -93,7 +93,7 @@ namespace ACO.Algorithm
             // counted in both directions, which is more than any tour of three or more cities
             // (with distances 3,4,5 it is 24, the tour 12), but equals the only tour of two
             // cities; so the first complete tour is reported as long as no best solution exists.
-            double theBestSolutionValue = InitalializeTheBestSolutionValue(distance);
+            double theBestSolutionValue = InitializeTheBestSolutionValue(distance);
             List<Ant> ants = PushAntIntoCities(countOfAnts, cities);
             //algorym niepowinen się wykonywać bez końca, dlatego ustawiony jest parametr który określa maksymalną liczbę iteracji
             //każda iteracja wykonuje ruch każdej z mrówek po wszystkich miastach
@@ -385,7 +385,7 @@ namespace ACO.Algorithm
         /// </summary>
         /// <param name="distance"></param>
         /// <returns></returns>
-        private double InitalializeTheBestSolutionValue(double[,] distance)
+        private double InitializeTheBestSolutionValue(double[,] distance)
         {
             double result = 0;
             for (int i = 0; i < distance.GetLength(0); i++)
@@ -401,14 +401,14 @@ namespace ACO.Algorithm
 
         private string PrintSolution(List<City> cities)
         {
-            StringBuilder Stringbuilder=new StringBuilder();
-            Stringbuilder.Append(cities[0].Name);
+            StringBuilder stringBuilder=new StringBuilder();
+            stringBuilder.Append(cities[0].Name);
             for (int i = 1; i < cities.Count; i++)
             {
-                Stringbuilder.Append("->");
-                Stringbuilder.Append(cities[i].Name);
+                stringBuilder.Append("->");
+                stringBuilder.Append(cities[i].Name);
             }
-            return Stringbuilder.ToString();
+            return stringBuilder.ToString();
         }
     }
 }
