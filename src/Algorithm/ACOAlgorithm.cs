@@ -373,8 +373,8 @@ namespace ACO.Algorithm
             {
                 throw new Exception("Nie można określić odległości pomiędzy miastami - przynajmniej jedna z miejscowość nie jest określona (wartość null).");
             }
-            var a = Convert.ToDouble(cityA.X - cityB.X);
-            var b = Convert.ToDouble(cityA.Y - cityB.Y);
+            double a = cityA.X - cityB.X;
+            double b = cityA.Y - cityB.Y;
 
             // Straight-line distance, so the table is symmetric and its diagonal is 0.
             return Math.Sqrt(Math.Pow(a, 2) + Math.Pow(b, 2));
